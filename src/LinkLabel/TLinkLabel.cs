@@ -223,6 +223,8 @@ namespace LinkLabel
 		[CLSCompliant(false)]
 		public partial class __TLinkLabelClassType : TCustomLabel.__ne448f6d6e8b33838cca74f44
 		{
+			public static __TLinkLabelClassType _Type;
+
 			public __TLinkLabelClassType() : base()
 			{
 				this.FInstanceTypeHandle = typeof(TLinkLabel).TypeHandle;
