@@ -1,3 +1,6 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using Borland.Vcl;
 using Borland.Vcl.Units;
 using LinkLabel;
@@ -30,6 +33,17 @@ public class TLinkLabelTests
 		TLinkLabel Label = new TLinkLabel(null);
 		Label.Adres = Value;
 		Assert.Equal(Expected, Label.Adres);
+	}
+
+	[Fact]
+	public void ClickLabel()
+	{
+		ProcessStartInfo Start = new ProcessStartInfo("dotnet", new[] { Path.Combine(AppContext.BaseDirectory, "Example.dll"), "example.org", "https://www.example.com" });
+		Start.RedirectStandardOutput = true;
+		using Process Example = Process.Start(Start);
+		string[] Lines = Example.StandardOutput.ReadToEnd().Split('\n', StringSplitOptions.RemoveEmptyEntries);
+		Example.WaitForExit();
+		Assert.Equal(new[] { "http://example.org", "open http://example.org", "colour 0", "https://www.example.com", "open https://www.example.com", "colour 0" }, Lines);
 	}
 
 	[Fact]
