@@ -36,9 +36,8 @@ namespace LinkLabel
 		{
 			// Font style, colour and cursor are set in the constructor, so every new label starts
 			// underlined, navy and with the hand cursor.
-			TFontStyles Temp_set1 = (TFontStyles)4;
 			this.Font.Color = (TColor)8388608;
-			this.Font.Style = Temp_set1;
+			this.Font.Style = (TFontStyles)4;
 			Cursor = unchecked((TCursor)(-21));
 			// Assigning through Adres instead of FAdres sends the default through the same prefix
 			// check as any other address.

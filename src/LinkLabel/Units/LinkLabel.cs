@@ -34,12 +34,9 @@ namespace LinkLabel.Units
 		/// </summary>
 		public static void Register()
 		{
-			string __temp_0 = "Publisher";
-			__na21253d601aa31a4612b438b[] array = new __na21253d601aa31a4612b438b[1];
 			// The class-type object is registered, not an instance; the designer uses it to create
 			// labels.
-			array[0] = TLinkLabel.__TLinkLabelClassType._Type;
-			Classes.RegisterComponents(__temp_0, array);
+			Classes.RegisterComponents("Publisher", new __na21253d601aa31a4612b438b[] { TLinkLabel.__TLinkLabelClassType._Type });
 		}
 
 		public static void __uInit()
