@@ -38,7 +38,7 @@ namespace LinkLabel
 			// underlined, navy and with the hand cursor.
 			this.Font.Color = (TColor)8388608;
 			this.Font.Style = (TFontStyles)4;
-			Cursor = unchecked((TCursor)(-21));
+			Cursor = (TCursor)(-21);
 			// Assigning through Adres instead of FAdres sends the default through the same prefix
 			// check as any other address.
 			Adres = "http://www.publisher.example";
@@ -215,7 +215,7 @@ namespace LinkLabel
 		/// </summary>
 		static TLinkLabel()
 		{
-			RuntimeHelpers.RunClassConstructor(typeof(global::LinkLabel.Units.LinkLabel).TypeHandle);
+			RuntimeHelpers.RunClassConstructor(typeof(LinkLabel.Units.LinkLabel).TypeHandle);
 		}
 
 		[ComVisible(false)]
@@ -235,7 +235,7 @@ namespace LinkLabel
 			/// </summary>
 			static __TLinkLabelClassType()
 			{
-				global::LinkLabel.TLinkLabel.__TLinkLabelClassType._Type = new global::LinkLabel.TLinkLabel.__TLinkLabelClassType();
+				_Type = new __TLinkLabelClassType();
 				RuntimeHelpers.RunClassConstructor(typeof(TLinkLabel).TypeHandle);
 			}
 
